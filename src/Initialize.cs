@@ -15,13 +15,13 @@ public class Initialize : MonoBehaviour
 		{
 			TapjoyAndroid.init("YOUR_TAPJOY_APP_ID", "YOUR_TAPJOY_SECRET_KEY");
 			print("Initialize Tapjoy");
-			GameThrive.Init("YOUR_GAMETHRIVE_APP_ID", "YOUR_GOOGLE_PROJECT_NUMBER", new GameThrive.NotificationReceived(Initialize.HandleNotification));
+			GameThrive.Init("YOUR_GAMETHRIVE_APP_ID", "YOUR_GOOGLE_PROJECT_NUMBER", HandleNotification);
 		}
 		if (AD.adVersion == Version.LeTang)
 		{
 			TapjoyAndroid.init("YOUR_LETANG_TAPJOY_APP_ID", "YOUR_LETANG_TAPJOY_SECRET_KEY");
 			print("Initialize Tapjoy");
-			GameThrive.Init("YOUR_LETANG_GAMETHRIVE_APP_ID", "YOUR_LETANG_GOOGLE_PROJECT_NUMBER", new GameThrive.NotificationReceived(Initialize.HandleNotification));
+			GameThrive.Init("YOUR_LETANG_GAMETHRIVE_APP_ID", "YOUR_LETANG_GOOGLE_PROJECT_NUMBER", HandleNotification);
 		}
 		WPresage.Initialize();
 		print("Initialize Ogury");
